@@ -1,0 +1,11 @@
+namespace PurchaseOrder.Feature.Settings.Ports
+{
+    /// <summary>
+    /// Seam over a single file, letting the repository work against a substitute.
+    /// </summary>
+    public interface IFileWrapper
+    {
+        string ReadAllText();
+        void WriteAllText(string contents);
+    }
+}
