@@ -7,6 +7,11 @@ using DevExpress.XtraEditors;
 using POProcessorInterface.DORROREL.VC;
 using System.ComponentModel;
 using System.Linq;
+using eaCodeType = POProcessorInterface.DORROREL.PublicAPI.eaCodeType;
+using String_ex = POProcessorInterface.DORROREL.PublicAPI.String_ex;
+using Int_ex = POProcessorInterface.DORROREL.PublicAPI.Int_ex;
+using CustomProperty = POProcessorInterface.DORROREL.PublicAPI.CustomProperty;
+using PurchaseOrderData = POProcessorInterface.DORROREL.PublicAPI.PurchaseOrderData;
 
 namespace POProcessorInterface
 {

@@ -14,6 +14,8 @@ using DevExpress.XtraGrid.Views.Grid;
 using POProcessorInterface.DataTransferObjects;
 using POProcessorInterface.DORROREL.VC;
 using POProcessorInterface.DORROREL.PublicAPI;
+using eaCodeType = POProcessorInterface.DORROREL.PublicAPI.eaCodeType;
+using Int_ex = POProcessorInterface.DORROREL.PublicAPI.Int_ex;
 
 namespace POProcessorInterface
 {
@@ -882,6 +884,21 @@ namespace POProcessorInterface
 					e.Appearance.BackColor = Color.White;
 					e.Column.ColumnEdit.Appearance.ForeColor = Color.White;
 				}
+			}
+		}
+
+		/// <summary>
+		/// The lookup's Delete button clears the row's e-Automate vendor (ID 0), which
+		/// SaveVendorSettings then saves as deliberately unmapped.
+		/// </summary>
+		private void repositoryItemLookUpEdit2_ButtonClick(object sender, ButtonPressedEventArgs e)
+		{
+			DealerVendorMap row = this.gridView1.GetFocusedRow() as DealerVendorMap;
+
+			if (e.Button.Kind == ButtonPredefines.Delete && row != null)
+			{
+				row.EAVendorID = 0;
+				this.grdCtrlVendorSettings.Refresh();
 			}
 		}
 

@@ -369,7 +369,7 @@ namespace POProcessorInterface.DORROREL.PublicAPI {
         
         private System.Threading.SendOrPostCallback saveItemOperationCompleted;
         
-        private System.Threading.SendOrPostCallback WELRILIOSaveItemOperationCompleted;
+        private System.Threading.SendOrPostCallback DGWSaveItemOperationCompleted;
         
         private System.Threading.SendOrPostCallback saveItemVendorOperationCompleted;
         
@@ -397,7 +397,7 @@ namespace POProcessorInterface.DORROREL.PublicAPI {
         
         private System.Threading.SendOrPostCallback addItem2OperationCompleted;
         
-        private System.Threading.SendOrPostCallback WELRILIOAddItemOperationCompleted;
+        private System.Threading.SendOrPostCallback DGWAddItemOperationCompleted;
         
         private System.Threading.SendOrPostCallback addItemVendorOperationCompleted;
         
