@@ -67,11 +67,27 @@ namespace PurchaseOrder
                     Console.WriteLine(invoice.InvoiceNumber + "\t" + invoice.PONumber + "\t" + invoice.Status + "\t" + invoice.Message);
                 }
             }
-            else if (settings.AutoUpdate && UpdateManager.CheckForRequiredUpdates(LaunchedFrom))
+            else if (settings.AutoUpdate && RequiredUpdateFound())
             {
                 Application.Run(new frmUpdate());
             }
             return 0;
+        }
+
+        /// <summary>
+        /// A connector that can't be reached at start is traced, and the program goes on.
+        /// </summary>
+        private static bool RequiredUpdateFound()
+        {
+            try
+            {
+                return UpdateManager.CheckForRequiredUpdates(LaunchedFrom);
+            }
+            catch (Exception ex)
+            {
+                Trace.WriteLine("[ERROR] Checking for updates failed: " + ex.Message);
+                return false;
+            }
         }
 
         /// <summary>
