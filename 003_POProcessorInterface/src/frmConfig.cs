@@ -888,7 +888,7 @@ namespace POProcessorInterface
 		}
 
 		/// <summary>
-		/// The lookup's Delete button clears the row's e-Automate vendor (ID 0), which
+		/// The lookup's Delete button clears the row's ERP vendor (ID 0), which
 		/// SaveVendorSettings then saves as deliberately unmapped.
 		/// </summary>
 		private void repositoryItemLookUpEdit2_ButtonClick(object sender, ButtonPressedEventArgs e)

@@ -10,7 +10,7 @@ using POProcessorInterface.DORROREL.VC;
 namespace POProcessorInterface
 {
 	/// <summary>
-	/// Maps each e-Automate ship method to one of the vendor's ship methods on the Vendor
+	/// Maps each ERP ship method to one of the vendor's ship methods on the Vendor
 	/// Connector. ShowDialog returns OK once the mappings have been saved.
 	/// </summary>
 	public class frmShippingMapping : Form
@@ -37,7 +37,7 @@ namespace POProcessorInterface
 		}
 
 		/// <summary>
-		/// Loads one row per e-Automate ship method, as getMappedShipMethods returns them for the
+		/// Loads one row per ERP ship method, as getMappedShipMethods returns them for the
 		/// vendor, each showing the connector ship method it is mapped to. Errors reach the caller.
 		/// </summary>
 		public void Init(DealerVendorMap inVendorMap, PipCredentials inPipCredentials, VCCredentials inVCCredentials, object inUserState)
@@ -150,7 +150,7 @@ namespace POProcessorInterface
 			// 
 			// colEAShipMethod
 			// 
-			this.colEAShipMethod.HeaderText = "e-Automate Ship Method";
+			this.colEAShipMethod.HeaderText = "ERP Ship Method";
 			this.colEAShipMethod.Name = "colEAShipMethod";
 			this.colEAShipMethod.ReadOnly = true;
 			this.colEAShipMethod.Width = 170;
