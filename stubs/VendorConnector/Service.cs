@@ -102,6 +102,10 @@ namespace VendorConnector
 				return new OrderResult() { Error = "Vendor " + VendorName + " does not accept orders." };
 			if (Order == null || Order.Details == null || Order.Details.Length == 0)
 				return new OrderResult() { Error = "The order has no details." };
+			// The vendor takes only items on its price list.
+			VendorOrderDetail unknown = Order.Details.FirstOrDefault(d => !data.Prices.Any(p => p.Vendor == VendorName && p.ItemNumber == d.ItemNumber));
+			if (unknown != null)
+				return new OrderResult() { Error = "Item " + unknown.ItemNumber + " not found." };
 
 			PlacedOrder placed = new PlacedOrder() { OrderNumber = "VC" + data.NextOrderNumber++, Vendor = VendorName, Placed = DateTime.Now, Order = Order };
 			data.Orders.Add(placed);
