@@ -16,12 +16,13 @@ namespace PurchaseOrder.Receiver {
                 return;
             }
 
+            done = false;
+
             // Create a new Instance of this class
             instance = new ReceiverSplash();
             instance.Show();
             instance.Activate();
 
-            done = false;
             while (!done) {
                 Application.DoEvents();
             }
