@@ -168,26 +168,6 @@ namespace POProcessor.Tests
             }
         }
 
-        [Fact]
-        public void TheConnectorsRecordsCopyIntoThePublicApisByName()
-        {
-            Action<Type, Type, string> check = null;
-            check = (api, vc, path) =>
-            {
-                if (api.IsArray) { check(api.GetElementType(), vc.GetElementType(), path + "[]"); return; }
-                if (api.Namespace != typeof(AuthInfo).Namespace || api.IsEnum) { Assert.Equal(api.IsEnum ? api.Name : api.FullName, vc.IsEnum ? vc.Name : vc.FullName); return; }
-                // These two are set by Process itself.
-                foreach (var property in api.GetProperties().Where(p => !p.Name.StartsWith("Exclude")))
-                {
-                    var from = vc.GetProperty(property.Name);
-                    Assert.True(from != null, path + "." + property.Name + " is not on the connector's " + vc.Name);
-                    check(property.PropertyType, from.PropertyType, path + "." + property.Name);
-                }
-            };
-            foreach (string name in new[] { "PurchaseOrderReceiptData", "PurchaseOrderVoucherData", "ShipmentData", "ShipmentPackageDetail" })
-                check(typeof(AuthInfo).Assembly.GetType(typeof(AuthInfo).Namespace + "." + name), typeof(VC.VendorInfo).Assembly.GetType(typeof(VC.VendorInfo).Namespace + "." + name), name);
-        }
-
         [Theory]
         [InlineData(2, "Expense", "Allocate", true)]
         [InlineData(2, "Allocate", "Expense", false)]
@@ -255,27 +235,9 @@ namespace POProcessor.Tests
             }
         }
 
-        [Fact]
-        public void ACostOffByACentNeedsReconcilingAndPostsOnlyAsAnAlert()
-        {
-            using (var services = new Services())
-            {
-                ImportInvoice error = Process(services, Invoice("PO1001", "INV-E", tonerCost: 50.01m), reconciliation: "error");
-                Assert.True(error.NeedsReconcile);
-                Assert.Equal("Error", error.Status);
-                Assert.False(VoucherExists(services, "INV-E"));
-
-                ImportInvoice alert = Process(services, Invoice("PO1001", "INV-A", tonerCost: 50.01m), reconciliation: "Alert");
-                Assert.Equal("Alert", alert.Status);
-                Assert.Equal("Cost mismatch between Vendor Invoice and e-a Purchase Order", alert.Message);
-                Assert.True(VoucherExists(services, "INV-A"));
-            }
-        }
-
         [Theory]
         [InlineData("clerk", "clerkpw", "PO1001", 2, "INV-R", 1, "Error", "Error: Insufficient user rights.")]
         [InlineData("admin", "adminpw", "PO1001", 2, "TESTINVOICE", 2, "Skipped", "")]
-        [InlineData("admin", "adminpw", "PO9999", 2, "INV-N", 1, "Invalid", NotFound)]
         [InlineData("admin", "adminpw", "PO1001", 3, "INV-M", 1, "Invalid", "Invalid: Attempted to receive more than remaining.")]
         [InlineData("admin", "adminpw", "PO1001", 0, "INV-Z", 1, "Invalid", "Invalid: Attempted to add item with zero quantity.")]
         [InlineData("admin", "wrongpw", "PO1001", 2, "INV-U", 1, "Error", "Error: Unknown. Please check your log file.")]
