@@ -1,5 +1,4 @@
 using System;
-using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
@@ -38,36 +37,27 @@ namespace POProcessor.Tests
 		[Fact]
 		public void ConfigureModuleOpensTheWindowFilledFromTheDatabase()
 		{
-			string seedPath = Path.GetTempFileName();
-			string seed = File.ReadAllText(Path.Combine(Path.GetDirectoryName(StandIn.Exe("SqlServer")), "seed.xml"));
-			File.WriteAllText(seedPath, seed.Replace("ADMIN_PASSWORD_PLACEHOLDER", Encrypt("adminpw")));
 			int port = StandIn.FreePort();
-
-			try
+			using (StandIn.Start(StandIn.Exe("SqlServer"), port.ToString()))
 			{
-				using (StandIn.Start(StandIn.Exe("SqlServer"), port.ToString(), seedPath))
+				// As the host sends it: the password part wrapped in << >> and encrypted.
+				string connString = "Data Source=127.0.0.1," + port + ";Initial Catalog=ACME;User ID=sa;password=<<" + Encrypt("sapw") + ">>;";
+				new Config().ConfigureModule(connString, 1);
+
+				Form form = Application.OpenForms.OfType<frmConfig>().Single();
+				try
 				{
-					// As the host sends it: the password part wrapped in << >> and encrypted.
-					string connString = "Data Source=127.0.0.1," + port + ";Initial Catalog=ACME;User ID=sa;password=<<" + Encrypt("sapw") + ">>;";
-					new Config().ConfigureModule(connString, 1);
-
-					Form form = Application.OpenForms.OfType<frmConfig>().Single();
-					try
-					{
-						Assert.Equal("http://127.0.0.1:8081/PublicAPI.asmx", Find<TextBox>(form, "txtPublicAPI").Text);
-						Assert.Equal("http://127.0.0.1:8082/VendorConnector.asmx", Find<TextBox>(form, "txtVendorConnector").Text);
-						Assert.Equal("DEALERTOKEN1", Find<TextBox>(form, "txtDealerAuthToken").Text);
-						Assert.Equal("PASSKEY1", Find<TextBox>(form, "txtPassKey").Text);
-					}
-					finally
-					{
-						form.Close();
-					}
+					Assert.Equal("http://127.0.0.1:8081/PublicAPI.asmx", Find<TextBox>(form, "txtPublicAPI").Text);
+					Assert.Equal("http://127.0.0.1:8082/VendorConnector.asmx", Find<TextBox>(form, "txtVendorConnector").Text);
+					Assert.Equal("DEALERTOKEN1", Find<TextBox>(form, "txtDealerAuthToken").Text);
+					Assert.Equal("PASSKEY1", Find<TextBox>(form, "txtPassKey").Text);
+					var erp = (PipCredentials)typeof(frmConfig).GetField("_pipCredentials", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+					Assert.Equal("adminpw", erp.Password);
 				}
-			}
-			finally
-			{
-				File.Delete(seedPath);
+				finally
+				{
+					form.Close();
+				}
 			}
 		}
 

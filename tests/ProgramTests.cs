@@ -26,13 +26,19 @@ namespace POProcessor.Tests
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
 
-        [Fact]
-        public void StartLogsInWithAStoredProfileAndFillsTheConfig()
+        /// <summary>Stores the login profile "Main" in the registry, as the ERP's login program does.</summary>
+        internal static void StoreProfile()
         {
             var repository = new RegistryProfileRepository();
             var keyName = (string)typeof(RegistryProfileRepository).GetProperty("_ProfileKeyName", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(repository);
             Registry.CurrentUser.CreateSubKey(keyName).Close();
             repository.SaveProfiles(new[] { new LogonProfile() { ProfileName = "Main", DGServer = "dg", DGServerPort = 7000, SQLServer = "sql", Company = "ACME" } });
+        }
+
+        [Fact]
+        public void StartLogsInWithAStoredProfileAndFillsTheConfig()
+        {
+            StoreProfile();
             Settings.Default.AutoUpdate = false;
             Settings.Default.PIPServiceURL = "http://127.0.0.1:1/PublicAPI.asmx";
             TextWriter console = Console.Out;
@@ -151,9 +157,16 @@ namespace POProcessor.Tests
                 Assert.Equal("10/11 System.Runtime.CompilerServices.Unsafe.dll", progress[10]);
                 Assert.Equal(File.ReadAllBytes(Path.Combine(served, "eaPOProcessor.exe")), File.ReadAllBytes(executable));
 
+                // Phase 2 copies the files, then waits at its prompt: it is ended once they are there.
                 var update = Process.Start(new ProcessStartInfo("mono", "\"" + executable + "\" update \"" + installed + "\"") { UseShellExecute = false });
-                Assert.True(update.WaitForExit(60000));
-                Assert.Equal(0, update.ExitCode);
+                Func<bool> installedAll = () => File.ReadAllBytes(executable).SequenceEqual(File.ReadAllBytes(Path.Combine(installed, "eaPOProcessor.exe")))
+                    && File.Exists(Path.Combine(installed, "eaPOProcessor.exe.config"));
+                for (int waited = 0; !installedAll() && waited < 60000; waited += 200)
+                    System.Threading.Thread.Sleep(200);
+                bool prompting = !update.HasExited;
+                if (prompting) update.Kill();
+                update.WaitForExit();
+                Assert.True(prompting);
                 Assert.Equal(File.ReadAllBytes(executable), File.ReadAllBytes(Path.Combine(installed, "eaPOProcessor.exe")));
                 Assert.Equal("<configuration />", File.ReadAllText(Path.Combine(installed, "eaPOProcessor.exe.config")));
             }

@@ -168,6 +168,32 @@ namespace POProcessor.Tests
             }
         }
 
+        [Fact]
+        public void ReceivingFromAnUnknownVendorPrintsItAndExitsWithOne()
+        {
+            ProgramTests.StoreProfile();
+            TextWriter console = Console.Out;
+            var output = new StringWriter();
+            using (var services = new Services())
+            {
+                try
+                {
+                    Settings.Default.AutoUpdate = false;
+                    Settings.Default.VendorConnectorURL = services.VendorConnectorUrl;
+                    Settings.Default.DealerAuthToken = "DEALERTOKEN1";
+                    Settings.Default.DealerPassKey = "PASSKEY1";
+                    Console.SetOut(output);
+                    Assert.Equal(1, Program.Main(new[] { "--profile=Main", "--user=admin", "--password=adminpw", "receive", "NOSUCHVC", "PO1001" }));
+                    Assert.Equal("Unknown vendor NOSUCHVC", output.ToString().Trim());
+                }
+                finally
+                {
+                    Console.SetOut(console);
+                    Settings.Default.Reload();
+                }
+            }
+        }
+
         [Theory]
         [InlineData(2, "Expense", "Allocate", true)]
         [InlineData(2, "Allocate", "Expense", false)]

@@ -62,6 +62,11 @@ namespace PurchaseOrder
             }
             else if (verbs.Length > 2 && verbs[0] == "receive")
             {
+                if (!VendorBase.Exists(verbs[1]))
+                {
+                    Console.WriteLine("Unknown vendor " + verbs[1]);
+                    return 1;
+                }
                 foreach (ImportInvoice invoice in Receive(verbs[1], verbs.Skip(2).ToArray()))
                 {
                     Console.WriteLine(invoice.InvoiceNumber + "\t" + invoice.PONumber + "\t" + invoice.Status + "\t" + invoice.Message);
@@ -92,7 +97,7 @@ namespace PurchaseOrder
 
         /// <summary>
         /// Second phase of an update: this is the downloaded version; it copies itself over the
-        /// installation in folder and starts it there.
+        /// installation in folder and prompts that the PO Processor can be relaunched.
         /// </summary>
         private static int FinishUpdate(string folder)
         {
@@ -103,13 +108,13 @@ namespace PurchaseOrder
                     File.Copy(file, Path.Combine(folder, Path.GetFileName(file)), true);
                 }
                 Trace.WriteLine("Update installed into " + folder);
-                Process.Start(Path.Combine(folder, "eaPOProcessor.exe"));
+                MessageBox.Show("The update is installed.  You may relaunch the PO Processor now.", "Update Phase 2 of 2 complete.", MessageBoxButtons.OK, MessageBoxIcon.Information);
                 return 0;
             }
             catch (Exception ex)
             {
                 Trace.WriteLine("[ERROR] Update phase 2 failed: " + ex.ToString());
-                Console.WriteLine("The update could not be installed: " + ex.Message);
+                MessageBox.Show("The update could not be installed: " + ex.Message, "Update Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
                 return 1;
             }
         }
