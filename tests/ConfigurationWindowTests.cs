@@ -51,8 +51,7 @@ namespace POProcessor.Tests
 					Assert.Equal("http://127.0.0.1:8082/VendorConnector.asmx", Find<TextBox>(form, "txtVendorConnector").Text);
 					Assert.Equal("DEALERTOKEN1", Find<TextBox>(form, "txtDealerAuthToken").Text);
 					Assert.Equal("PASSKEY1", Find<TextBox>(form, "txtPassKey").Text);
-					var erp = (PipCredentials)typeof(frmConfig).GetField("_pipCredentials", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
-					Assert.Equal("adminpw", erp.Password);
+					Assert.Equal("adminpw", ProgramTests.Field<PipCredentials>(form, "_pipCredentials").Password);
 				}
 				finally
 				{

@@ -21,7 +21,7 @@ namespace POProcessor.Tests
     /// </summary>
     public class ProgramTests
     {
-        private static T Field<T>(object form, string name)
+        internal static T Field<T>(object form, string name)
         {
             return (T)form.GetType().GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
         }
@@ -159,7 +159,8 @@ namespace POProcessor.Tests
 
                 // Phase 2 copies the files, then waits at its prompt: it is ended once they are there.
                 var update = Process.Start(new ProcessStartInfo("mono", "\"" + executable + "\" update \"" + installed + "\"") { UseShellExecute = false });
-                Func<bool> installedAll = () => File.ReadAllBytes(executable).SequenceEqual(File.ReadAllBytes(Path.Combine(installed, "eaPOProcessor.exe")))
+                byte[] downloaded = File.ReadAllBytes(executable);
+                Func<bool> installedAll = () => downloaded.SequenceEqual(File.ReadAllBytes(Path.Combine(installed, "eaPOProcessor.exe")))
                     && File.Exists(Path.Combine(installed, "eaPOProcessor.exe.config"));
                 for (int waited = 0; !installedAll() && waited < 60000; waited += 200)
                     System.Threading.Thread.Sleep(200);
@@ -167,7 +168,7 @@ namespace POProcessor.Tests
                 if (prompting) update.Kill();
                 update.WaitForExit();
                 Assert.True(prompting);
-                Assert.Equal(File.ReadAllBytes(executable), File.ReadAllBytes(Path.Combine(installed, "eaPOProcessor.exe")));
+                Assert.Equal(downloaded, File.ReadAllBytes(Path.Combine(installed, "eaPOProcessor.exe")));
                 Assert.Equal("<configuration />", File.ReadAllText(Path.Combine(installed, "eaPOProcessor.exe.config")));
             }
             Directory.Delete(root, true);
