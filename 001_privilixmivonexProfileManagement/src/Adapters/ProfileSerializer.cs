@@ -30,9 +30,8 @@ namespace privilix.mivonex.ProfileManagement.Adapters
             var profile = new LogonProfile();
             try
             {
-                // RemoveEmptyEntries drops empty fields, shifting later fields left, so a blank
-                // DGServer puts the port text into DGServer.
-                string[] profileMembers = registryFormattedProfile.Split(new string[] { _ProfilePropertyDelimiter }, StringSplitOptions.RemoveEmptyEntries);
+                // Empty fields are kept so that every field stays at its fixed position.
+                string[] profileMembers = registryFormattedProfile.Split(new string[] { _ProfilePropertyDelimiter }, StringSplitOptions.None);
 
                 profile.ProfileName = profileMembers[0];
                 profile.DGServer = profileMembers[1];
