@@ -50,6 +50,9 @@ namespace POProcessor.Tests
             Assert.Equal("jo", profile.CurrentUser);
             Assert.Equal("pw", profile.CurrentUserPwd);
 
+            Assert.True(parser.TryParse(new[] { "--profile=Main", "--user=jo", "--password=p=w" }, out profile));
+            Assert.Equal("p=w", profile.CurrentUserPwd);
+
             Assert.False(parser.TryParse(new[] { "--profile=Nobody", "--user=jo", "--password=pw" }, out _));
             Assert.False(parser.TryParse(new[] { "--profile=Main", "--password=pw" }, out _));
         }

@@ -39,9 +39,9 @@ namespace privilix.mivonex.ProfileManagement
                 // bad argument never stops the rest.
                 try
                 {
-                    // Splitting on every '=' means a value containing '=' is cut at its first '=',
-                    // e.g. --password=a=b yields "a".
-                    var argParts = arg.Split('=');
+                    // Splitting on the first '=' only keeps a value containing '=' whole,
+                    // e.g. --password=a=b yields "a=b".
+                    var argParts = arg.Split(new[] { '=' }, 2);
                     var argIdentifier = argParts[0];
 
                     // Unknown identifiers are ignored; a repeated identifier overwrites the
