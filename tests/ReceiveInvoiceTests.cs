@@ -261,6 +261,25 @@ namespace POProcessor.Tests
             }
         }
 
+        [Fact]
+        public void AnInvoiceWithoutShipmentDataIsStillPosted()
+        {
+            // The toner line's bin belongs to sales order 2001, which the invoice ships.
+            string seed = Seed("PublicAPI", root => PO1001(root).Element("Details").Elements().First()
+                .Element("Bins").Elements().First().Element("optSalesOrder").Element("ID").Element("Value").Value = "2001");
+            using (var services = new Services(seed))
+            {
+                PurchaseReceiptAndVoucherData porv = Invoice("PO1001", "INV-N");
+                porv.SOShipment = null;
+                ImportInvoice invoice = Process(services, porv);
+
+                Assert.Equal("Success", invoice.Status);
+                Assert.Equal("SO2001", invoice.ShippedSOs.Single().SONumber.Value);
+                Assert.Empty(invoice.SOShipments);
+                Assert.True(VoucherExists(services, "INV-N"));
+            }
+        }
+
         [Theory]
         [InlineData("clerk", "clerkpw", "PO1001", 2, "INV-R", 1, "Error", "Error: Insufficient user rights.")]
         [InlineData("admin", "adminpw", "PO1001", 2, "TESTINVOICE", 2, "Skipped", "")]

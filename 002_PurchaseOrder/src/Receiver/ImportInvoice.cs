@@ -443,13 +443,14 @@ namespace PurchaseOrder.Receiver
         }
 
         /// <summary>
-        /// This rebuilds Details and NeedsReconcile on every call. InvalidItem and InvalidQuantity
-        /// are only ever set to true, never cleared here.
+        /// This rebuilds Details, NeedsReconcile and InvalidItem on every call. InvalidQuantity
+        /// is only ever set to true, never cleared here.
         /// </summary>
         private void calculateDisplay(POProcessorInterface.DORROREL.PublicAPI.PublicAPIService ws, POProcessorInterface.DORROREL.PublicAPI.AuthInfo auth)
         {
             Details = new SortableBindingList<ImportInvoiceDetail>();
             NeedsReconcile = false;
+            InvalidItem = false;
 
             try
             {
@@ -743,8 +744,8 @@ namespace PurchaseOrder.Receiver
 
                 POProcessorInterface.DORROREL.PublicAPI.ShipmentData poSOShipment = new POProcessorInterface.DORROREL.PublicAPI.ShipmentData();
                 poSOShipment.PackageDetails = spd_list.ToArray();
-                // This requires porv.SOShipment to be set whenever any sales order was shipped.
-                poSOShipment.Details = porv.SOShipment.Details.Where(d => d.SOID == SOData.SOID).ToArray();
+                // Without porv.SOShipment there are no shipment details, and no shipment is kept for the order.
+                poSOShipment.Details = porv.SOShipment != null ? porv.SOShipment.Details.Where(d => d.SOID == SOData.SOID).ToArray() : new POProcessorInterface.DORROREL.PublicAPI.ShipmentDetail[0];
 
                 if (!String.IsNullOrEmpty(builder))
                 {
@@ -766,7 +767,8 @@ namespace PurchaseOrder.Receiver
                 poSOShipment.SOID = SOData.SOID;
                 poSOShipment.ShipMethodID = SOData.ShipMethod;
                 poSOShipment.User = new POProcessorInterface.DORROREL.PublicAPI.String_ex() { Value = auth.User, Valid = true };
-                SOShipments.Add(SOData, poSOShipment);
+                if (porv.SOShipment != null)
+                    SOShipments.Add(SOData, poSOShipment);
             }
         }
 
