@@ -117,6 +117,12 @@ namespace POProcessor.Tests
                 versions.SelectedItem = items.Single(i => i.Version.Version == "2.9.0.0");
                 Assert.Contains("DOWNGRADE", notes.Text);
                 Assert.Equal("Downgrade...", update.Text);
+
+                var newerApi = items.Single(i => i.Version.Version == "3.2.0.0");
+                newerApi.Version.RequiredPIPVersion = "22.0.0.1";
+                versions.SelectedItem = newerApi;
+                Assert.StartsWith("Required PIP Version: 22.0.0.1 - OUTDATED", notes.Text);
+                Assert.False(update.Enabled);
             }
         }
 

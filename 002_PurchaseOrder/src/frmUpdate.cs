@@ -110,7 +110,7 @@ namespace PurchaseOrder
                 {
                     strPIPValid = "UNKNOWN";
                 }
-                else if (vReqPIP.Revision > vPIP.Revision)
+                else if (vReqPIP > vPIP)
                 {
                     strPIPValid = "OUTDATED";
                     this.btnUpdate.Enabled = false;
