@@ -595,8 +595,14 @@ namespace POProcessorInterface
 						m_ws.updatePOToPlaced(m_eaAuth, eaPOCode, newVendorList[0].Confirmation == "Success" ? "" : VendorBase.GetInstanceByName(newVendorList[0].Vendor).getShortName() + "# " + newVendorList[0].Confirmation);
 					}
 				}
-				catch (Exception)
+				catch (Exception ex)
 				{
+					string sMsg = String.Format("Vendor order was placed but PO #{0} could not be marked as placed: {1}", m_eOrder.PONumber.Value, ex.Message);
+					System.Diagnostics.Trace.WriteLine(sMsg);
+					if (UIDependant)
+					{
+						MessageBox.Show(sMsg);
+					}
 				}
 			}
 		}
