@@ -57,6 +57,15 @@ namespace POProcessor.Tests
 				{
 					form.Close();
 				}
+
+				// A module without a row, and a database that does not answer, open the window unfilled.
+				foreach (string target in new[] { port.ToString(), StandIn.FreePort().ToString() })
+				{
+					new Config().ConfigureModule(connString.Replace("," + port + ";", "," + target + ";"), 99);
+					form = Application.OpenForms.OfType<frmConfig>().Single();
+					Assert.Equal("", Find<TextBox>(form, "txtVendorConnector").Text);
+					form.Close();
+				}
 			}
 		}
 

@@ -192,11 +192,10 @@ namespace POProcessorInterface
 			DBConnection = new SqlConnection(m_sConnString);
 			DBCommand = new SqlCommand("SELECT * FROM CoUsers WHERE lower(UserID) = 'admin'", DBConnection);
 				
-			DBConnection.Open();
-
 			// All errors are swallowed, so a failed lookup looks the same to the caller as a
 			// missing row. The finally block closes the connection on every path.
 			try{
+				DBConnection.Open();
 				SqlDataReader dr = DBCommand.ExecuteReader();
 				if(dr.Read())
 				{
@@ -223,9 +222,8 @@ namespace POProcessorInterface
 			DBConnection = new SqlConnection(m_sConnString);
 			DBCommand = new SqlCommand("SELECT * FROM CoRegKeys crk, CoRegValues crv WHERE crk.Name = 'System' AND crv.Name = 'Version' AND crk.KeyID = crv.KeyID", DBConnection);
 				
-			DBConnection.Open();
-
 			try{
+				DBConnection.Open();
 				SqlDataReader dr = DBCommand.ExecuteReader();
 				if(dr.Read())
 				{
@@ -254,9 +252,8 @@ namespace POProcessorInterface
 			// whichever database the connection string points at.
 			DBCommand = new SqlCommand("SELECT * FROM CoSystem.dbo.CoDBTypes codb, CoSystem.dbo.CoCompanies cc WHERE codb.DBTypeID = cc.DBTypeID AND codb.DBType = 'Live' ORDER BY LastUpdate DESC", DBConnection);
 				
-			DBConnection.Open();
-
 			try{
+				DBConnection.Open();
 				SqlDataReader dr = DBCommand.ExecuteReader();
 				if(dr.Read())
 				{
@@ -325,6 +322,8 @@ namespace POProcessorInterface
 				DBConnection.Close();
 			}
 			// Only the first row is read, and its ConfigString column is returned as text.
+			if (DBSet.Tables[0].Rows.Count == 0)
+				return string.Empty;
 			return DBSet.Tables[0].Rows[0]["ConfigString"].ToString();
 		}
 		public void ParseConfigString(string sConfigString, PipCredentials inPipCred, VCCredentials inVCCred)
@@ -735,6 +734,7 @@ namespace POProcessorInterface
             this.price = price;
             this.bkorder = bkorder;
             this.warehouse = warehouse;
+            this.shipcode = shipcode;
             this.sodetailid = sodetailid;
 			this.remarks = "";
 			this.equipmentnumber = "";
