@@ -137,7 +137,7 @@ namespace POProcessorInterface
             shippingCarriers.Columns.Add("Carrier", (new string(" ".ToCharArray())).GetType());
             shippingCarriers.Columns.Add("Vendor", (new string(" ".ToCharArray())).GetType());
             int id = 0;
-            foreach (VendorBase vendor in vendors)
+            foreach (VendorBase vendor in Vendors)
             {
                 if (vendor.carriers != null && vendor.carriers.Length > 0)
                 {
@@ -168,7 +168,7 @@ namespace POProcessorInterface
 
         public static string getShipViaCodeFromID(string ID)
         {
-            foreach (DataRow dr in shippingCarriers.Rows)
+            foreach (DataRow dr in getShippingCarriersDataTable().Rows)
             {
                 if (dr["ID"].ToString() == ID)
                 {
@@ -569,14 +569,14 @@ namespace POProcessorInterface
         public string applyAddressRules(VendorOrderRecord vendorOrder, DORROREL.PublicAPI.CustomerData shipTo)
         {
             string result = "";
-            // Any failure, such as a null Attn or City, is swallowed. The ship-to is then left
+            // Any failure, such as a null City, is swallowed. The ship-to is then left
             // partly or wholly unchanged and the message stays as far as it got.
             try
             {
                 RulesShipToAddress shipRules = getRulesShipToAddress();
                 if (shipRules != null)
                 {
-                    string attn = shipTo.Attn.Value;
+                    string attn = shipTo.Attn == null ? "" : shipTo.Attn.Value;
                     string name = shipTo.CustomerName.Value;
                     string[] addrLines = Common.SplitAddress(shipTo.Address.Value);
                     if (shipRules.AttnMaxLength.HasValue)
@@ -637,7 +637,7 @@ namespace POProcessorInterface
                     // Results are written into vendorOrder.CustomerShipTo while being read from
                     // shipTo. placeOrder passes the same object for both, so the ship-to is
                     // rewritten in place.
-                    vendorOrder.CustomerShipTo.Attn.Value = attn;
+                    if (vendorOrder.CustomerShipTo.Attn != null) vendorOrder.CustomerShipTo.Attn.Value = attn;
                     vendorOrder.CustomerShipTo.CustomerName.Value = name;
                     // Lines are rejoined with "\n". An empty second line is dropped, so a one-line
                     // address is stored without a trailing newline.
