@@ -449,7 +449,7 @@ namespace POProcessorInterface
 
         public string PoTotalString 
         {
-            get { return e_PoTotal.ToString().Substring(1); } 
+            get { return e_PoTotal.ToString("C").Substring(1); } 
         }
 
         public string PoInstructions 
