@@ -412,7 +412,10 @@ namespace POProcessorInterface
             {
                 string[] retainer = oExport.ConfigString.Value.Split(',');
                 // set to 5th value if it exists
-                settings.Insert(4, retainer[retainer.Length - 1]);
+                if (retainer.Length > 4)
+                {
+                    settings.Insert(4, retainer[4]);
+                }
             }
             oExport.ConfigString.Value = string.Join(",", settings.ToArray());
 
