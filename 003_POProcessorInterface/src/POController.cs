@@ -715,12 +715,12 @@ namespace POProcessorInterface
 					// values are written so the rest of the flow still runs.
 					if (Config.SubmitVendorPOs)
 					{
-						OrderResult satOrder = vb.placeOrder(m_vbAuth, newVendorList[vendorIndex], vendorPOData, m_eOrder, FromOrderType);
-						if (!String.IsNullOrEmpty(satOrder.Error))
+						OrderResult orderResult = vb.placeOrder(m_vbAuth, newVendorList[vendorIndex], vendorPOData, m_eOrder, FromOrderType);
+						if (!String.IsNullOrEmpty(orderResult.Error))
 						{
-							newVendorList[vendorIndex].Error = satOrder.Error;
-							vendorPOData.Error = satOrder.Error;
-							System.Diagnostics.Trace.WriteLine(String.Format("Error placing order #{0}: {1}", m_eaPOMajor, satOrder.Error));
+							newVendorList[vendorIndex].Error = orderResult.Error;
+							vendorPOData.Error = orderResult.Error;
+							System.Diagnostics.Trace.WriteLine(String.Format("Error placing order #{0}: {1}", m_eaPOMajor, orderResult.Error));
 						}
 						else
 						{
@@ -735,8 +735,8 @@ namespace POProcessorInterface
 							}
 							else
 							{
-								newVendorList[vendorIndex].Confirmation = satOrder.OrderNumber;
-								vendorPOData.PoConf = satOrder.OrderNumber;
+								newVendorList[vendorIndex].Confirmation = orderResult.OrderNumber;
+								vendorPOData.PoConf = orderResult.OrderNumber;
 							}
 
 						}

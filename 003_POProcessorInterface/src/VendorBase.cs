@@ -337,23 +337,23 @@ namespace POProcessorInterface
             vo.POFields = dom.OuterXml;
             int i = 1;
             List<DORROREL.VC.VendorOrderDetail> details = new List<DORROREL.VC.VendorOrderDetail>();
-            foreach (OrderItemRecord vod in vendorOrder.Items)
+            foreach (OrderItemRecord orderItem in vendorOrder.Items)
             {
                 DORROREL.VC.VendorOrderDetail detail = new DORROREL.VC.VendorOrderDetail();
-                detail.ItemNumber = vod.MfgNo;
+                detail.ItemNumber = orderItem.MfgNo;
                 // Convert.ToDecimal and Convert.ToInt32 throw on values that are not numeric.
                 // Quantity is rounded to the nearest integer, with halves going to even.
-                detail.Price = System.Convert.ToDecimal(vod.Cost);
-                detail.Quantity = System.Convert.ToInt32(vod.Quantity);
+                detail.Price = System.Convert.ToDecimal(orderItem.Cost);
+                detail.Quantity = System.Convert.ToInt32(orderItem.Quantity);
                 // DetailID is a 1-based sequence that follows the order of vendorOrder.Items.
                 detail.DetailID = i++;
-                detail.Description = vod.Description;
-                detail.Remarks = vod.Remarks;
-                detail.EquipmentNumber = vod.EquipmentNumber;
-                detail.SerialNumber = vod.SerialNumber;
-                detail.UnitOfMeasure = vod.UnitOfMeasure;
-                detail.Data = vod.VendorData;
-                detail.BinLocation = vod.BinLocation;
+                detail.Description = orderItem.Description;
+                detail.Remarks = orderItem.Remarks;
+                detail.EquipmentNumber = orderItem.EquipmentNumber;
+                detail.SerialNumber = orderItem.SerialNumber;
+                detail.UnitOfMeasure = orderItem.UnitOfMeasure;
+                detail.Data = orderItem.VendorData;
+                detail.BinLocation = orderItem.BinLocation;
                 details.Add(detail);
             }
             vo.Details = details.ToArray();

@@ -167,9 +167,9 @@ namespace POProcessorInterface
         {
             this.PurchaseOrder = purchaseOrder;
             this.Type = eAutomateOrderType.PurchaseOrder;
-            POProcessorInterface.DORROREL.PublicAPI.String_ex cust = new POProcessorInterface.DORROREL.PublicAPI.String_ex();
-            cust.Valid = false;
-            cust.Value = "[Purchase Order]";
+            POProcessorInterface.DORROREL.PublicAPI.String_ex soNumber = new POProcessorInterface.DORROREL.PublicAPI.String_ex();
+            soNumber.Valid = false;
+            soNumber.Value = "[Purchase Order]";
             this.CustomerNumber = purchaseOrder.Customer;
             this.Date = purchaseOrder.optDate;
             this.Description = purchaseOrder.Description;
@@ -202,7 +202,7 @@ namespace POProcessorInterface
             // SONumber holds the "[Purchase Order]" text but is flagged not Valid. Code that
             // checks Valid treats it as absent, while display code that reads Value shows the
             // text.
-            this.SONumber = cust;
+            this.SONumber = soNumber;
             this.Term = new POProcessorInterface.DORROREL.PublicAPI.eaCodeType();
             this.Term.Code = new POProcessorInterface.DORROREL.PublicAPI.String_ex();
             this.Term.ID = new POProcessorInterface.DORROREL.PublicAPI.Int_ex();

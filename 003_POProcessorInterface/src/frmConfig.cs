@@ -830,11 +830,11 @@ namespace POProcessorInterface
                     menpath.Value = System.IO.Path.GetDirectoryName(Uri.UnescapeDataString(uri.Path));
 
                     menpath.Valid = true;
-                    DORROREL.PublicAPI.String_ex batlist = new DORROREL.PublicAPI.String_ex();
-                    batlist.Value = "POProcessor.bat";
-                    batlist.Valid = true;
+                    DORROREL.PublicAPI.String_ex batchFile = new DORROREL.PublicAPI.String_ex();
+                    batchFile.Value = "POProcessor.bat";
+                    batchFile.Valid = true;
 
-                    cEA.insertPOPMenuLinks(cAuth, menpath, batlist);
+                    cEA.insertPOPMenuLinks(cAuth, menpath, batchFile);
                 }
 				// The cursor is reset on both paths before the message box blocks.
 				this.Cursor = Cursors.Default;

@@ -107,13 +107,13 @@ namespace privilix.mivonex.ProfileManagement.Adapters
             catch { }
         }
 
-        public void SetLastUserId(string name)
+        public void SetLastUserId(string userid)
         {
-            if (name == null)
-            { throw new ArgumentNullException("name must not be null"); }
+            if (userid == null)
+            { throw new ArgumentNullException("userid must not be null"); }
             try
             {
-                _ProfileKey.SetValue(_UserIdLastUsedValueName, name);
+                _ProfileKey.SetValue(_UserIdLastUsedValueName, userid);
             }
             catch { }
         }

@@ -258,16 +258,16 @@ namespace PurchaseOrder.Receiver
                     // Example: 10.00 over 3 shipments gives 3.33 each to the second and third, and
                     // 3.34 to the first.
                     decimal soFreight = Math.Round(freightToSplit / Convert.ToDecimal(SOShipments.Count), 2);
-                    POProcessorInterface.DORROREL.PublicAPI.ShipmentData[] sods = SOShipments.Values.ToArray();
-                    for (int i = 1; i < sods.Length; i++)
+                    POProcessorInterface.DORROREL.PublicAPI.ShipmentData[] shipments = SOShipments.Values.ToArray();
+                    for (int i = 1; i < shipments.Length; i++)
                     {
                         // The Min and Max guards stop a rounded-up share from taking more than is
                         // left, so no shipment receives a negative freight.
                         decimal soFreightActual = Math.Min(soFreight, freightToSplit);
-                        sods[i].FreightCost = new POProcessorInterface.DORROREL.PublicAPI.Decimal_ex() { Valid = true, Value = soFreightActual };
+                        shipments[i].FreightCost = new POProcessorInterface.DORROREL.PublicAPI.Decimal_ex() { Valid = true, Value = soFreightActual };
                         freightToSplit = Math.Max(0, freightToSplit - soFreightActual);
                     }
-                    sods[0].FreightCost = new POProcessorInterface.DORROREL.PublicAPI.Decimal_ex() { Valid = true, Value = freightToSplit };
+                    shipments[0].FreightCost = new POProcessorInterface.DORROREL.PublicAPI.Decimal_ex() { Valid = true, Value = freightToSplit };
                 }
 
                 foreach (POProcessorInterface.DORROREL.PublicAPI.SalesOrderData so in ShippedSOs)

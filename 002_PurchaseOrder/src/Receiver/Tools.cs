@@ -174,10 +174,10 @@ namespace PurchaseOrder.Receiver {
             try {
                 ////  See of CSV file exist
                 if (!Tools.IsFileFound(sFilename + ".csv")) {
-                    string str1 = " -i -o \"" + sFilename + ".csv\" --passphrase <GPG_PASSPHRASE> -d \"" + sFilename + "\"";
-                    Process p1 = Process.Start("C:\\Program Files\\GNU\\GnuPG\\gpg.exe", str1);
+                    string gpgArgs = " -i -o \"" + sFilename + ".csv\" --passphrase <GPG_PASSPHRASE> -d \"" + sFilename + "\"";
+                    Process gpg = Process.Start("C:\\Program Files\\GNU\\GnuPG\\gpg.exe", gpgArgs);
 
-                    do { } while (!p1.HasExited);
+                    do { } while (!gpg.HasExited);
                 }
 
                 return sFilename + ".csv";
