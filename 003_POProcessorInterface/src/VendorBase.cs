@@ -132,10 +132,10 @@ namespace POProcessorInterface
             }
 
             shippingCarriers = new DataTable("ShippingCarriers");
-            shippingCarriers.Columns.Add("ID", (new string(" ".ToCharArray())).GetType());
-            shippingCarriers.Columns.Add("ShipViaCode", (new string(" ".ToCharArray())).GetType());
-            shippingCarriers.Columns.Add("Carrier", (new string(" ".ToCharArray())).GetType());
-            shippingCarriers.Columns.Add("Vendor", (new string(" ".ToCharArray())).GetType());
+            shippingCarriers.Columns.Add("ID", typeof(string));
+            shippingCarriers.Columns.Add("ShipViaCode", typeof(string));
+            shippingCarriers.Columns.Add("Carrier", typeof(string));
+            shippingCarriers.Columns.Add("Vendor", typeof(string));
             int id = 0;
             foreach (VendorBase vendor in Vendors)
             {

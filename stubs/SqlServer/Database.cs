@@ -162,10 +162,9 @@ namespace SqlServer
 			if (statement.OrderBy != null)
 			{
 				Expr orderBy = statement.OrderBy;
-				List<object[][]> ordered = statement.Descending
+				matches = statement.Descending
 					? matches.OrderByDescending(m => scope.Evaluate(orderBy, m), ValueComparer.Instance).ToList()
 					: matches.OrderBy(m => scope.Evaluate(orderBy, m), ValueComparer.Instance).ToList();
-				matches = ordered;
 			}
 
 			QueryResult result = new QueryResult();
